@@ -1,0 +1,22 @@
+using System;
+namespace TelleRo.Cms.EF.Entities
+{
+    public partial class ReelPlaylistFolderDto
+    {
+        
+                public Guid ClientId { get; set; } // ClientId
+        
+                public int Depth { get; set; } // Depth
+        
+                public int Id { get; set; } // Id
+        
+                public bool IsClientRoot { get; set; } // IsClientRoot
+        
+                public int Left { get; set; } // Left
+        
+                public string Name { get; set; } // Name
+        
+                public int Right { get; set; } // Right
+        
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelleRo.Cms.EF.Entities
+{
+    public class PlayerUpdateFileContainerType
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelleRo.Cms.EF.Entities
+{
+    public class PlayerUpdateOsType
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using TelleRo.Cms.EF.Entities.Attributes;
+
+namespace TelleRo.Cms.EF.Entities
+{
+    public class PcUiTemplate
+    {
+        public Guid ClientId { get; set; }
+
+        public int Id { get; set; }
+
+        public string Name { get; set; }
+
+        public string TemplateFilePath { get; set; }
+
+        [DateTimeKind(DateTimeKind.Utc)] public DateTime UpdatedUtc { get; set; }
+    }
+}
