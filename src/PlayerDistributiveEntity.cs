@@ -2,7 +2,6 @@ using System;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using TelleRo.Cms.EF.Entities.Attributes;
-using TelleRo.Cms.EF.Entities.PlayerDistributives.Mapping;
 namespace TelleRo.Cms.EF.Entities.PlayerDistributives
 {
     public partial class PlayerDistributiveEntity

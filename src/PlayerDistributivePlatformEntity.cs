@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using TelleRo.Cms.EF.Entities.PlayerDistributives.Mapping;
 namespace TelleRo.Cms.EF.Entities.PlayerDistributives
 {
     public partial class PlayerDistributivePlatformEntity

@@ -1,5 +1,4 @@
 using System;
-using TelleRo.Cms.EF.Entities.PlayerMultiscreen.Mappings;
 namespace TelleRo.Cms.EF.Entities.PlayerMultiscreen
 {
     public partial class PlayerMultiscreenSettingsEntity

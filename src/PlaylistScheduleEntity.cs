@@ -1,6 +1,5 @@
 using System;
 using TelleRo.Cms.EF.Entities.Attributes;
-using TelleRo.Cms.EF.Entities.ScheduleTemplates.Mapping;
 using System.Data.Entity.ModelConfiguration.Conventions;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.ModelConfiguration.Configuration;

@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using TelleRo.Cms.EF.Entities;
 using TelleRo.Cms.EF.Entities.Attributes;
-using TelleRo.Cms.EF.Entities.ScheduleTemplates.Mapping;
 using System.Data.Entity.ModelConfiguration.Conventions;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.ModelConfiguration.Configuration;

@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Data.Entity.ModelConfiguration;
-using TelleRo.Cms.EF.Entities.Domain.Security;
 using TelleRo.Cms.EF.Entities.LongRunningTasks;
 namespace TelleRo.Cms.EF.Entities.Mapping
 {
