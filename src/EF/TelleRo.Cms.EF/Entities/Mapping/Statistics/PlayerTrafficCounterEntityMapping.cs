@@ -18,6 +18,9 @@ namespace TelleRo.Cms.EF.Entities.Mapping.Statistics
             this.Property(p => p.DailyMb).HasColumnName("DailyMb");
             this.Property(p => p.MonthlyMb).HasColumnName("MonthlyMb");
             this.Property(p => p.YearlyMb).HasColumnName("YearlyMb");
+
+            // === Relationships ===
+            this.HasRequired(p => p.Player).WithOptional();
         }
     }
 }

@@ -1,0 +1,20 @@
+namespace TelleRo.Cms.EF.Entities.Mapping.DataUpdates
+{
+    using System.Data.Entity.ModelConfiguration;
+
+    using TelleRo.Cms.EF.Entities;
+
+    public class UpdatesPcSettingsMapping : EntityTypeConfiguration<UpdatesPcSettings>
+    {
+        public UpdatesPcSettingsMapping()
+        {
+            // Primary Key
+            this.HasKey(k => k.PlayerId);
+
+            // Table & Column Mappings
+            this.ToTable("updates_pcsettings", "cmsos");
+            this.Property(p => p.PlayerId).HasColumnName("PlayerId");
+            this.Property(p => p.UpdatedUTC).HasColumnName("UpdatedUTC");
+        }
+    }
+}
