@@ -1,0 +1,387 @@
+// Replaces the unserved MySql.Data.Entity package (the EF6 provider for MySQL): a small
+// working stand-in written from its callers; connections and commands go to MySql.Data.
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Linq;
+using MySql.Data.MySqlClient;
+
+namespace MySql.Data.Entity
+{
+    /// <summary>
+    /// Writes MySQL for the command trees that EF hands a provider. Every relational node becomes
+    /// a SELECT whose columns carry the flattened member paths of its rows ("Extent1.Name"), so a
+    /// node that reads another one names its columns by path. Constants and parameters become
+    /// command parameters. A node that the model's queries never produce throws NotSupportedException.
+    /// </summary>
+    internal class MySqlSqlGenerator
+    {
+        private readonly MySqlCommand command;
+        private readonly Dictionary<string, string> aliases = new Dictionary<string, string>();
+        private int names;
+
+        public MySqlSqlGenerator(MySqlCommand command)
+        {
+            this.command = command;
+        }
+
+        public string Generate(DbCommandTree tree)
+        {
+            foreach (var parameter in tree.Parameters)
+            {
+                command.Parameters.Add(new MySqlParameter { ParameterName = parameter.Key });
+            }
+
+            var query = tree as DbQueryCommandTree;
+            if (query != null)
+            {
+                return Visit(query.Query).ToString();
+            }
+
+            var insert = tree as DbInsertCommandTree;
+            if (insert != null)
+            {
+                var sets = insert.SetClauses.Cast<DbSetClause>().ToList();
+                var sql = "INSERT INTO " + Table(insert.Target) + " (" + string.Join(", ", sets.Select(s => Quote(((DbPropertyExpression)s.Property).Property.Name))) +
+                    ") VALUES (" + string.Join(", ", sets.Select(s => Expr(s.Value))) + ")";
+                if (insert.Returning == null)
+                {
+                    return sql;
+                }
+
+                // Reads back the row just written: by the keys that were set, else by the AUTO_INCREMENT key.
+                var keys = ((EntitySet)((DbScanExpression)insert.Target.Expression).Target).ElementType.KeyMembers.Select(key =>
+                {
+                    var set = sets.FirstOrDefault(s => ((DbPropertyExpression)s.Property).Property.Name == key.Name);
+                    return Quote(insert.Target.VariableName) + "." + Quote(key.Name) + " = " + (set == null ? "LAST_INSERT_ID()" : Expr(set.Value));
+                });
+                return sql + ";\nSELECT " + SelectList(insert.Returning) + " FROM " + Table(insert.Target) + " AS " + Quote(insert.Target.VariableName) +
+                    " WHERE " + string.Join(" AND ", keys);
+            }
+
+            var update = tree as DbUpdateCommandTree;
+            if (update != null)
+            {
+                var target = Table(update.Target) + " AS " + Quote(update.Target.VariableName);
+                var sets = update.SetClauses.Cast<DbSetClause>().Select(s => Expr(s.Property) + " = " + Expr(s.Value)).ToList();
+                if (sets.Count == 0)
+                {
+                    var key = ((EntitySet)((DbScanExpression)update.Target.Expression).Target).ElementType.KeyMembers[0].Name;
+                    sets.Add(Quote(update.Target.VariableName) + "." + Quote(key) + " = " + Quote(update.Target.VariableName) + "." + Quote(key));
+                }
+
+                var where = " WHERE " + Expr(update.Predicate);
+                var sql = "UPDATE " + target + " SET " + string.Join(", ", sets) + where;
+                return update.Returning == null ? sql : sql + ";\nSELECT " + SelectList(update.Returning) + " FROM " + target + where;
+            }
+
+            var delete = tree as DbDeleteCommandTree;
+            if (delete != null)
+            {
+                return "DELETE " + Quote(delete.Target.VariableName) + " FROM " + Table(delete.Target) + " AS " + Quote(delete.Target.VariableName) +
+                    " WHERE " + Expr(delete.Predicate);
+            }
+
+            throw new NotSupportedException(tree.GetType().Name);
+        }
+
+        /// <summary>One SELECT statement, built up clause by clause.</summary>
+        private class Stmt
+        {
+            public string Select, From, Where, GroupBy, OrderBy, Limit, Offset, Raw, Alias;
+            public bool IsTable;
+
+            public override string ToString()
+            {
+                if (Raw != null)
+                {
+                    return Raw;
+                }
+
+                return "SELECT " + (Select ?? "*") + " FROM " + From +
+                    (Where == null ? "" : " WHERE " + Where) +
+                    (GroupBy == null ? "" : " GROUP BY " + GroupBy) +
+                    (OrderBy == null ? "" : " ORDER BY " + OrderBy) +
+                    (Limit == null ? (Offset == null ? "" : " LIMIT 18446744073709551615") : " LIMIT " + Limit) +
+                    (Offset == null ? "" : " OFFSET " + Offset);
+            }
+        }
+
+        private Stmt Visit(DbExpression e)
+        {
+            switch (e.ExpressionKind)
+            {
+                case DbExpressionKind.Scan:
+                    return new Stmt { From = Table((DbScanExpression)e), IsTable = true };
+
+                case DbExpressionKind.Filter:
+                    var filter = (DbFilterExpression)e;
+                    return new Stmt { From = From(filter.Input.Expression, filter.Input.VariableName), Where = Expr(filter.Predicate) };
+
+                case DbExpressionKind.Project:
+                    var project = (DbProjectExpression)e;
+                    if (IsSorted(project.Input.Expression))
+                    {
+                        // ORDER BY stays on the statement that returns the rows: MariaDB drops it inside a derived table.
+                        var sorted = Visit(project.Input.Expression);
+                        aliases[project.Input.VariableName] = sorted.Alias;
+                        sorted.Select = SelectList(project.Projection);
+                        return sorted;
+                    }
+
+                    return new Stmt { From = From(project.Input.Expression, project.Input.VariableName), Select = SelectList(project.Projection) };
+
+                case DbExpressionKind.Sort:
+                    var sort = (DbSortExpression)e;
+                    return new Stmt { From = From(sort.Input.Expression, sort.Input.VariableName), Alias = sort.Input.VariableName, OrderBy = OrderBy(sort.SortOrder) };
+
+                case DbExpressionKind.Skip:
+                    var skip = (DbSkipExpression)e;
+                    return new Stmt { From = From(skip.Input.Expression, skip.Input.VariableName), Alias = skip.Input.VariableName, OrderBy = OrderBy(skip.SortOrder), Offset = Expr(skip.Count) };
+
+                case DbExpressionKind.Limit:
+                    var limit = (DbLimitExpression)e;
+                    var limited = Visit(limit.Argument);
+                    if (limited.Raw != null || limited.Limit != null)
+                    {
+                        limited = new Stmt { From = "(" + limited + ") AS " + Quote("Limit" + ++names) };
+                    }
+
+                    limited.IsTable = false;
+                    limited.Limit = Expr(limit.Limit);
+                    return limited;
+
+                case DbExpressionKind.InnerJoin:
+                case DbExpressionKind.LeftOuterJoin:
+                    var join = (DbJoinExpression)e;
+                    return new Stmt
+                    {
+                        Select = string.Join(", ", new[] { join.Left, join.Right }.SelectMany(b => Flatten(b.VariableType).Select(c => Quote(b.VariableName) + "." + Quote(c) + " AS " + Quote(b.VariableName + "." + c)))),
+                        From = From(join.Left.Expression, join.Left.VariableName) + (e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ") +
+                            From(join.Right.Expression, join.Right.VariableName) + " ON " + Expr(join.JoinCondition),
+                    };
+
+                case DbExpressionKind.CrossJoin:
+                    var cross = (DbCrossJoinExpression)e;
+                    return new Stmt
+                    {
+                        Select = string.Join(", ", cross.Inputs.SelectMany(b => Flatten(b.VariableType).Select(c => Quote(b.VariableName) + "." + Quote(c) + " AS " + Quote(b.VariableName + "." + c)))),
+                        From = string.Join(" CROSS JOIN ", cross.Inputs.Select(b => From(b.Expression, b.VariableName))),
+                    };
+
+                case DbExpressionKind.GroupBy:
+                    var group = (DbGroupByExpression)e;
+                    aliases[group.Input.GroupVariableName] = group.Input.VariableName;
+                    var output = ((RowType)((CollectionType)e.ResultType.EdmType).TypeUsage.EdmType).Properties;
+                    var items = group.Keys.Select(Expr).Concat(group.Aggregates.Select(Aggregate)).ToList();
+                    return new Stmt
+                    {
+                        Select = string.Join(", ", items.Select((item, i) => item + " AS " + Quote(output[i].Name))),
+                        From = From(group.Input.Expression, group.Input.VariableName),
+                        GroupBy = group.Keys.Count == 0 ? null : string.Join(", ", group.Keys.Select(Expr)),
+                    };
+
+                case DbExpressionKind.Distinct:
+                    return new Stmt { Select = "DISTINCT *", From = From(((DbDistinctExpression)e).Argument, "Distinct" + ++names) };
+
+                case DbExpressionKind.UnionAll:
+                    var union = (DbUnionAllExpression)e;
+                    return new Stmt { Raw = "(" + Visit(union.Left) + ") UNION ALL (" + Visit(union.Right) + ")" };
+
+                case DbExpressionKind.NewInstance:
+                    // A collection of rows written out, such as the single row that Any() selects from.
+                    return new Stmt { Raw = string.Join(" UNION ALL ", ((DbNewInstanceExpression)e).Arguments.Select(row => "SELECT " + SelectList(row))) };
+
+                default:
+                    throw new NotSupportedException("MySQL provider: " + e.ExpressionKind + " is not supported");
+            }
+        }
+
+        private static bool IsSorted(DbExpression e)
+        {
+            return e.ExpressionKind == DbExpressionKind.Sort || e.ExpressionKind == DbExpressionKind.Skip ||
+                (e.ExpressionKind == DbExpressionKind.Limit && IsSorted(((DbLimitExpression)e).Argument) && !(((DbLimitExpression)e).Argument is DbLimitExpression));
+        }
+
+        private string From(DbExpression input, string variable)
+        {
+            var stmt = Visit(input);
+            return (stmt.IsTable ? stmt.From : "(" + stmt + ")") + " AS " + Quote(variable);
+        }
+
+        private static string Table(DbScanExpression scan)
+        {
+            return Quote(scan.Target.Table ?? scan.Target.Name);
+        }
+
+        private static string Table(DbExpressionBinding target)
+        {
+            return Table((DbScanExpression)target.Expression);
+        }
+
+        private string OrderBy(IEnumerable<DbSortClause> keys)
+        {
+            return string.Join(", ", keys.Select(k => Expr(k.Expression) + (k.Ascending ? " ASC" : " DESC")));
+        }
+
+        private string Aggregate(DbAggregate aggregate)
+        {
+            var function = aggregate as DbFunctionAggregate;
+            if (function == null)
+            {
+                throw new NotSupportedException("MySQL provider: " + aggregate.GetType().Name + " is not supported");
+            }
+
+            var name = function.Function.Name == "BigCount" ? "COUNT" : function.Function.Name.ToUpperInvariant();
+            return name + "(" + (function.Distinct ? "DISTINCT " : "") + Expr(function.Arguments[0]) + ")";
+        }
+
+        /// <summary>The column names of a row: its member paths, nested rows flattened.</summary>
+        private static IEnumerable<string> Flatten(TypeUsage type)
+        {
+            var structural = type.EdmType as StructuralType;
+            if (structural == null)
+            {
+                return new[] { "value" };
+            }
+
+            return structural.Members.OfType<EdmProperty>().SelectMany(p => p.TypeUsage.EdmType is StructuralType
+                ? Flatten(p.TypeUsage).Select(c => p.Name + "." + c)
+                : new[] { p.Name });
+        }
+
+        private string SelectList(DbExpression projection)
+        {
+            return string.Join(", ", Columns(projection, "").Select(c => c.Key + " AS " + Quote(c.Value)));
+        }
+
+        /// <summary>The columns (SQL, name) of a value: one for a scalar, one per flattened member for a row.</summary>
+        private IEnumerable<KeyValuePair<string, string>> Columns(DbExpression e, string prefix)
+        {
+            if (!(e.ResultType.EdmType is StructuralType))
+            {
+                return new[] { new KeyValuePair<string, string>(Expr(e), prefix.Length == 0 ? "value" : prefix.TrimEnd('.')) };
+            }
+
+            var row = e as DbNewInstanceExpression;
+            if (row != null)
+            {
+                var members = ((StructuralType)e.ResultType.EdmType).Members.OfType<EdmProperty>().ToList();
+                return row.Arguments.SelectMany((argument, i) => Columns(argument, prefix + members[i].Name + "."));
+            }
+
+            var path = Path(e);
+            return Flatten(e.ResultType).Select(c => new KeyValuePair<string, string>(path.Key + "." + Quote(path.Value + c), prefix + c));
+        }
+
+        /// <summary>A variable and the member path below it: (`alias`, "a.b.").</summary>
+        private KeyValuePair<string, string> Path(DbExpression e)
+        {
+            var variable = e as DbVariableReferenceExpression;
+            if (variable != null)
+            {
+                string alias;
+                return new KeyValuePair<string, string>(Quote(aliases.TryGetValue(variable.VariableName, out alias) ? alias : variable.VariableName), "");
+            }
+
+            var property = e as DbPropertyExpression;
+            if (property != null)
+            {
+                var parent = Path(property.Instance);
+                return new KeyValuePair<string, string>(parent.Key, parent.Value + property.Property.Name + ".");
+            }
+
+            throw new NotSupportedException("MySQL provider: member of " + e.ExpressionKind + " is not supported");
+        }
+
+        private string Expr(DbExpression e)
+        {
+            switch (e.ExpressionKind)
+            {
+                case DbExpressionKind.Property:
+                case DbExpressionKind.VariableReference:
+                    var path = Path(e);
+                    return path.Key + "." + Quote(path.Value.Length == 0 ? "value" : path.Value.TrimEnd('.'));
+
+                case DbExpressionKind.Constant:
+                    var name = "p" + command.Parameters.Count;
+                    command.Parameters.Add(new MySqlParameter(name, ((DbConstantExpression)e).Value));
+                    return "@" + name;
+
+                case DbExpressionKind.ParameterReference:
+                    return "@" + ((DbParameterReferenceExpression)e).ParameterName;
+
+                case DbExpressionKind.Null:
+                    return "NULL";
+
+                case DbExpressionKind.Cast:
+                    return Expr(((DbCastExpression)e).Argument);
+
+                case DbExpressionKind.Equals:
+                case DbExpressionKind.NotEquals:
+                case DbExpressionKind.LessThan:
+                case DbExpressionKind.LessThanOrEquals:
+                case DbExpressionKind.GreaterThan:
+                case DbExpressionKind.GreaterThanOrEquals:
+                case DbExpressionKind.Plus:
+                case DbExpressionKind.Minus:
+                case DbExpressionKind.Multiply:
+                case DbExpressionKind.Divide:
+                case DbExpressionKind.Modulo:
+                case DbExpressionKind.And:
+                case DbExpressionKind.Or:
+                    var binary = e as DbBinaryExpression;
+                    var arguments = binary != null ? new[] { binary.Left, binary.Right } : ((DbArithmeticExpression)e).Arguments.ToArray();
+                    return "(" + Expr(arguments[0]) + " " + Operators[e.ExpressionKind] + " " + Expr(arguments[1]) + ")";
+
+                case DbExpressionKind.UnaryMinus:
+                    return "(-" + Expr(((DbArithmeticExpression)e).Arguments[0]) + ")";
+
+                case DbExpressionKind.Not:
+                    return "(NOT " + Expr(((DbNotExpression)e).Argument) + ")";
+
+                case DbExpressionKind.IsNull:
+                    return "(" + Expr(((DbIsNullExpression)e).Argument) + " IS NULL)";
+
+                case DbExpressionKind.Like:
+                    var like = (DbLikeExpression)e;
+                    return "(" + Expr(like.Argument) + " LIKE " + Expr(like.Pattern) +
+                        (like.Escape.ExpressionKind == DbExpressionKind.Null ? "" : " ESCAPE " + Expr(like.Escape)) + ")";
+
+                case DbExpressionKind.In:
+                    var @in = (DbInExpression)e;
+                    return "(" + Expr(@in.Item) + " IN (" + string.Join(", ", @in.List.Select(Expr)) + "))";
+
+                case DbExpressionKind.Case:
+                    var @case = (DbCaseExpression)e;
+                    return "(CASE" + string.Concat(@case.When.Select((when, i) => " WHEN " + Expr(when) + " THEN " + Expr(@case.Then[i]))) +
+                        " ELSE " + Expr(@case.Else) + " END)";
+
+                case DbExpressionKind.IsEmpty:
+                    return "(NOT EXISTS (" + Visit(((DbIsEmptyExpression)e).Argument) + "))";
+
+                case DbExpressionKind.Element:
+                    return "(" + Visit(((DbElementExpression)e).Argument) + ")";
+
+                default:
+                    throw new NotSupportedException("MySQL provider: " + e.ExpressionKind + (e is DbFunctionExpression ? " " + ((DbFunctionExpression)e).Function.FullName : "") + " is not supported");
+            }
+        }
+
+        private static readonly Dictionary<DbExpressionKind, string> Operators = new Dictionary<DbExpressionKind, string>
+        {
+            { DbExpressionKind.Equals, "=" }, { DbExpressionKind.NotEquals, "<>" },
+            { DbExpressionKind.LessThan, "<" }, { DbExpressionKind.LessThanOrEquals, "<=" },
+            { DbExpressionKind.GreaterThan, ">" }, { DbExpressionKind.GreaterThanOrEquals, ">=" },
+            { DbExpressionKind.Plus, "+" }, { DbExpressionKind.Minus, "-" }, { DbExpressionKind.Multiply, "*" },
+            { DbExpressionKind.Divide, "/" }, { DbExpressionKind.Modulo, "%" },
+            { DbExpressionKind.And, "AND" }, { DbExpressionKind.Or, "OR" },
+        };
+
+        private static string Quote(string name)
+        {
+            return "`" + name.Replace("`", "``") + "`";
+        }
+    }
+}
