@@ -1,0 +1,38 @@
+using System;
+using TelleRo.Cms.EF.Entities;
+
+namespace TelleRo.Cms.EF.Entities.Tests
+{
+    /// <summary>The database that scripts/db.sh loads, and rows that several jobs need.</summary>
+    internal static class Db
+    {
+        public static readonly string ConnectionString = Environment.GetEnvironmentVariable("CMS_CONNECTION")
+            ?? "server=localhost;user id=cms;password=cms;database=cmsos";
+
+        public static AppContext Open()
+        {
+            return new AppContext(ConnectionString);
+        }
+
+        /// <summary>A client with one player (and the service state row that a player requires), saved.</summary>
+        public static player NewPlayer(AppContext context, Guid? clientId = null)
+        {
+            if (clientId == null)
+            {
+                clientId = Guid.NewGuid();
+                context.Clients.Add(new Client { ClientId = clientId.Value, DisplayName = "Shop", Prefix = "sh" });
+            }
+
+            var state = new PlayerServiceState { Name = "Online" };
+            var player = new player
+            {
+                PlayerID = Guid.NewGuid(), ClientID = clientId, Name = "Till 1", HardwareID = "hw-1", APIVersion = "2.0", MAC = "00:11",
+                Registered = new DateTime(2026, 1, 2, 3, 4, 5), LastSeen = DateTime.Now, LastReported = DateTime.Now,
+                ServiceStateRelation = new PlayerServiceStateRelations { ServiceState = state, UpdatedTimestamp = DateTime.Now },
+            };
+            context.players.Add(player);
+            context.SaveChanges();
+            return player;
+        }
+    }
+}
