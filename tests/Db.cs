@@ -34,5 +34,14 @@ namespace TelleRo.Cms.EF.Entities.Tests
             context.SaveChanges();
             return player;
         }
+
+        /// <summary>A user account of the client, saved.</summary>
+        public static UserAccount NewUser(AppContext context, Guid clientId)
+        {
+            var user = new UserAccount { Id = Guid.NewGuid(), ClientId = clientId, Login = "anna" + Guid.NewGuid().ToString("N"), Password = "secret", Email = "anna@shop.test" };
+            context.UserAccounts.Add(user);
+            context.SaveChanges();
+            return user;
+        }
     }
 }
