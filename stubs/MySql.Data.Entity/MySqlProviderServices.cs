@@ -79,6 +79,17 @@ namespace MySql.Data.Entity
             throw new NotSupportedException("MySQL has no store type for " + kind);
         }
 
+        public override bool SupportsEscapingLikeArgument(out char escapeCharacter)
+        {
+            escapeCharacter = '~';
+            return true;
+        }
+
+        public override string EscapeLikeArgument(string argument)
+        {
+            return argument.Replace("~", "~~").Replace("%", "~%").Replace("_", "~_");
+        }
+
         protected override XmlReader GetDbInformation(string informationType)
         {
             return null;
