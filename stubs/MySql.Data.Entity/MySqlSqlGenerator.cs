@@ -51,7 +51,7 @@ namespace MySql.Data.Entity
                 }
 
                 // Reads back the row just written: by the keys that were set, else by the AUTO_INCREMENT key.
-                var keys = ((EntitySet)((DbScanExpression)insert.Target.Expression).Target).ElementType.KeyMembers.Select(key =>
+                var keys = Keys(insert.Target).Select(key =>
                 {
                     var set = sets.FirstOrDefault(s => ((DbPropertyExpression)s.Property).Property.Name == key.Name);
                     return Quote(insert.Target.VariableName) + "." + Quote(key.Name) + " = " + (set == null ? "LAST_INSERT_ID()" : Expr(set.Value));
@@ -67,7 +67,7 @@ namespace MySql.Data.Entity
                 var sets = update.SetClauses.Cast<DbSetClause>().Select(s => Expr(s.Property) + " = " + Expr(s.Value)).ToList();
                 if (sets.Count == 0)
                 {
-                    var key = ((EntitySet)((DbScanExpression)update.Target.Expression).Target).ElementType.KeyMembers[0].Name;
+                    var key = Keys(update.Target)[0].Name;
                     sets.Add(Quote(update.Target.VariableName) + "." + Quote(key) + " = " + Quote(update.Target.VariableName) + "." + Quote(key));
                 }
 
@@ -157,7 +157,7 @@ namespace MySql.Data.Entity
                     var join = (DbJoinExpression)e;
                     return new Stmt
                     {
-                        Select = string.Join(", ", new[] { join.Left, join.Right }.SelectMany(b => Flatten(b.VariableType).Select(c => Quote(b.VariableName) + "." + Quote(c) + " AS " + Quote(b.VariableName + "." + c)))),
+                        Select = JoinColumns(new[] { join.Left, join.Right }),
                         From = From(join.Left.Expression, join.Left.VariableName) + (e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ") +
                             From(join.Right.Expression, join.Right.VariableName) + " ON " + Expr(join.JoinCondition),
                     };
@@ -166,7 +166,7 @@ namespace MySql.Data.Entity
                     var cross = (DbCrossJoinExpression)e;
                     return new Stmt
                     {
-                        Select = string.Join(", ", cross.Inputs.SelectMany(b => Flatten(b.VariableType).Select(c => Quote(b.VariableName) + "." + Quote(c) + " AS " + Quote(b.VariableName + "." + c)))),
+                        Select = JoinColumns(cross.Inputs),
                         From = string.Join(" CROSS JOIN ", cross.Inputs.Select(b => From(b.Expression, b.VariableName))),
                     };
 
@@ -204,6 +204,12 @@ namespace MySql.Data.Entity
                 (e.ExpressionKind == DbExpressionKind.Limit && IsSorted(((DbLimitExpression)e).Argument) && !(((DbLimitExpression)e).Argument is DbLimitExpression));
         }
 
+        /// <summary>The columns of a join's rows: each input's columns under its variable's name.</summary>
+        private static string JoinColumns(IEnumerable<DbExpressionBinding> inputs)
+        {
+            return string.Join(", ", inputs.SelectMany(b => Flatten(b.VariableType).Select(c => Quote(b.VariableName) + "." + Quote(c) + " AS " + Quote(b.VariableName + "." + c))));
+        }
+
         private string From(DbExpression input, string variable)
         {
             var stmt = Visit(input);
@@ -218,6 +224,11 @@ namespace MySql.Data.Entity
         private static string Table(DbExpressionBinding target)
         {
             return Table((DbScanExpression)target.Expression);
+        }
+
+        private static ReadOnlyMetadataCollection<EdmMember> Keys(DbExpressionBinding target)
+        {
+            return ((DbScanExpression)target.Expression).Target.ElementType.KeyMembers;
         }
 
         private string OrderBy(IEnumerable<DbSortClause> keys)
