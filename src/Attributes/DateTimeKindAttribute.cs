@@ -33,13 +33,11 @@ namespace TelleRo.Cms.EF.Entities.Attributes
                     continue;
                 }
 
-                if (property.PropertyType == typeof(DateTime))
+                // A DateTime? holding a value boxes as a DateTime; one holding null stays null.
+                var value = property.GetValue(entity);
+                if (value is DateTime)
                 {
-                    property.SetValue(entity, DateTime.SpecifyKind((DateTime)property.GetValue(entity), attribute.Kind));
-                }
-                else if (property.PropertyType == typeof(DateTime?) && property.GetValue(entity) != null)
-                {
-                    property.SetValue(entity, (DateTime?)DateTime.SpecifyKind(((DateTime?)property.GetValue(entity)).Value, attribute.Kind));
+                    property.SetValue(entity, DateTime.SpecifyKind((DateTime)value, attribute.Kind));
                 }
             }
         }
