@@ -107,13 +107,46 @@ namespace TelleRo.Cms.EF.Entities.Tests
         }
 
         [Fact]
+        public void StringDateAndCurrentTimeFunctionsBecomeMySqlFunctions()
+        {
+            using (var context = Db.Open())
+            {
+                var playerId = Db.NewPlayer(context).PlayerID;
+                var day = new DateTime(2026, 1, 2);
+                var row = context.players.Where(p => p.PlayerID == playerId && DbFunctions.TruncateTime(p.Registered) == day).Select(p => new
+                {
+                    Name = p.Name.ToLower() + "/" + p.Name.Substring(0, 4),
+                    At = p.Name.IndexOf("1"),
+                    p.Registered.Year,
+                    Days = DbFunctions.DiffDays(p.Registered, DbFunctions.AddDays(p.Registered, 3)),
+                    Seen = p.LastSeen <= DateTime.Now && p.LastSeen > DbFunctions.AddMinutes(DateTime.Now, -5),
+                }).Single();
+                Assert.Equal(new { Name = "till 1/Till", At = 5, Year = 2026, Days = (int?)3, Seen = true }, row);
+            }
+        }
+
+        [Fact]
+        public void AnyAllAndCountOverANavigationReadTheOuterRow()
+        {
+            using (var context = Db.Open())
+            {
+                var clientId = Db.NewPlayer(context).ClientID.Value;
+                Db.NewPlayer(context, clientId).Name = "Kiosk";
+                context.SaveChanges();
+                var client = context.Clients.Where(c => c.ClientId == clientId);
+                Assert.Equal((1, 0, 0), (client.Count(c => c.players.Any(p => p.Name.StartsWith("K"))), client.Count(c => c.players.All(p => p.Name.StartsWith("T"))), client.Count(c => c.players.Count() > 2)));
+                Assert.Equal(2, client.Select(c => new { c.DisplayName, N = c.players.Count() }).Single().N);
+            }
+        }
+
+        [Fact]
         public void AQueryThatMySqlCannotBeWrittenForNamesWhatIsMissing()
         {
             using (var context = Db.Open())
             {
-                var error = Assert.Throws<EntityCommandCompilationException>(() => context.bundles.Where(b => b.Name.ToUpper() == "EVENING").ToList());
+                var error = Assert.Throws<EntityCommandCompilationException>(() => context.bundles.Where(b => DbFunctions.Reverse(b.Name) == "gninevE").ToList());
                 Assert.IsType<NotSupportedException>(error.InnerException);
-                Assert.Contains("ToUpper", error.InnerException.Message);
+                Assert.Contains("Reverse", error.InnerException.Message);
             }
         }
     }

@@ -130,7 +130,9 @@ namespace MySql.Data.Entity
                         return sorted;
                     }
 
-                    return new Stmt { From = From(project.Input.Expression, project.Input.VariableName), Select = SelectList(project.Projection) };
+                    var projected = Inline(project.Input.Expression, project.Input.VariableName) ?? new Stmt { From = From(project.Input.Expression, project.Input.VariableName) };
+                    projected.Select = SelectList(project.Projection);
+                    return projected;
 
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)e;
@@ -173,14 +175,12 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.GroupBy:
                     var group = (DbGroupByExpression)e;
                     aliases[group.Input.GroupVariableName] = group.Input.VariableName;
+                    var grouped = Inline(group.Input.Expression, group.Input.VariableName, group.Input.GroupVariableName) ?? new Stmt { From = From(group.Input.Expression, group.Input.VariableName) };
                     var output = ((RowType)((CollectionType)e.ResultType.EdmType).TypeUsage.EdmType).Properties;
                     var items = group.Keys.Select(Expr).Concat(group.Aggregates.Select(Aggregate)).ToList();
-                    return new Stmt
-                    {
-                        Select = string.Join(", ", items.Select((item, i) => item + " AS " + Quote(output[i].Name))),
-                        From = From(group.Input.Expression, group.Input.VariableName),
-                        GroupBy = group.Keys.Count == 0 ? null : string.Join(", ", group.Keys.Select(Expr)),
-                    };
+                    grouped.Select = string.Join(", ", items.Select((item, i) => item + " AS " + Quote(output[i].Name)));
+                    grouped.GroupBy = group.Keys.Count == 0 ? null : string.Join(", ", group.Keys.Select(Expr));
+                    return grouped;
 
                 case DbExpressionKind.Distinct:
                     return new Stmt { Select = "DISTINCT *", From = From(((DbDistinctExpression)e).Argument, "Distinct" + ++names) };
@@ -196,6 +196,26 @@ namespace MySql.Data.Entity
                 default:
                     throw new NotSupportedException("MySQL provider: " + e.ExpressionKind + " is not supported");
             }
+        }
+
+        /// <summary>
+        /// A filter that reads a table directly, as one statement whose rows the given variables name by the table's alias.
+        /// A subquery in it then still sees the outer query's row, which MariaDB hides from a derived table.
+        /// </summary>
+        private Stmt Inline(DbExpression input, params string[] variables)
+        {
+            var filter = input as DbFilterExpression;
+            if (filter == null || filter.Input.Expression.ExpressionKind != DbExpressionKind.Scan)
+            {
+                return null;
+            }
+
+            foreach (var variable in variables)
+            {
+                aliases[variable] = filter.Input.VariableName;
+            }
+
+            return Visit(filter);
         }
 
         private static bool IsSorted(DbExpression e)
@@ -375,6 +395,17 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Element:
                     return "(" + Visit(((DbElementExpression)e).Argument) + ")";
 
+                case DbExpressionKind.Function:
+                    var function = ((DbFunctionExpression)e).Function;
+                    string template;
+                    if (function.NamespaceName != "Edm" || !Functions.TryGetValue(function.Name, out template))
+                    {
+                        goto default;
+                    }
+
+                    var values = ((DbFunctionExpression)e).Arguments.Select(Expr).ToArray();
+                    return template.Contains("(") ? string.Format(template, values) : template + "(" + string.Join(", ", values) + ")";
+
                 default:
                     throw new NotSupportedException("MySQL provider: " + e.ExpressionKind + (e is DbFunctionExpression ? " " + ((DbFunctionExpression)e).Function.FullName : "") + " is not supported");
             }
@@ -388,6 +419,52 @@ namespace MySql.Data.Entity
             { DbExpressionKind.Plus, "+" }, { DbExpressionKind.Minus, "-" }, { DbExpressionKind.Multiply, "*" },
             { DbExpressionKind.Divide, "/" }, { DbExpressionKind.Modulo, "%" },
             { DbExpressionKind.And, "AND" }, { DbExpressionKind.Or, "OR" },
+        };
+
+        /// <summary>
+        /// EF's canonical functions as MySQL: a bare name takes the arguments in order, a template places them;
+        /// the current time keeps the microseconds that the schema's DATETIME(6) columns hold.
+        /// Edm's positions are 1-based, as MySQL's are; Diff*(a, b) is b minus a, as TIMESTAMPDIFF's.
+        /// </summary>
+        private static readonly Dictionary<string, string> Functions = new Dictionary<string, string>
+        {
+            { "Concat", "CONCAT" },
+            { "Length", "CHAR_LENGTH" },
+            { "ToLower", "LOWER" },
+            { "ToUpper", "UPPER" },
+            { "Trim", "TRIM" },
+            { "LTrim", "LTRIM" },
+            { "RTrim", "RTRIM" },
+            { "Substring", "SUBSTRING" },
+            { "IndexOf", "LOCATE" },
+            { "Replace", "REPLACE" },
+            { "Left", "LEFT" },
+            { "Right", "RIGHT" },
+            { "CurrentDateTime", "NOW(6)" },
+            { "CurrentUtcDateTime", "UTC_TIMESTAMP(6)" },
+            { "Year", "YEAR" },
+            { "Month", "MONTH" },
+            { "Day", "DAY" },
+            { "Hour", "HOUR" },
+            { "Minute", "MINUTE" },
+            { "Second", "SECOND" },
+            { "TruncateTime", "DATE" },
+            { "AddYears", "DATE_ADD({0}, INTERVAL {1} YEAR)" },
+            { "AddMonths", "DATE_ADD({0}, INTERVAL {1} MONTH)" },
+            { "AddDays", "DATE_ADD({0}, INTERVAL {1} DAY)" },
+            { "AddHours", "DATE_ADD({0}, INTERVAL {1} HOUR)" },
+            { "AddMinutes", "DATE_ADD({0}, INTERVAL {1} MINUTE)" },
+            { "AddSeconds", "DATE_ADD({0}, INTERVAL {1} SECOND)" },
+            { "DiffYears", "TIMESTAMPDIFF(YEAR, {0}, {1})" },
+            { "DiffMonths", "TIMESTAMPDIFF(MONTH, {0}, {1})" },
+            { "DiffDays", "TIMESTAMPDIFF(DAY, {0}, {1})" },
+            { "DiffHours", "TIMESTAMPDIFF(HOUR, {0}, {1})" },
+            { "DiffMinutes", "TIMESTAMPDIFF(MINUTE, {0}, {1})" },
+            { "DiffSeconds", "TIMESTAMPDIFF(SECOND, {0}, {1})" },
+            { "Abs", "ABS" },
+            { "Round", "ROUND" },
+            { "Floor", "FLOOR" },
+            { "Ceiling", "CEILING" },
         };
 
         private static string Quote(string name)
