@@ -130,7 +130,7 @@ namespace MySql.Data.Entity
                         return sorted;
                     }
 
-                    var projected = Inline(project.Input.Expression, project.Input.VariableName) ?? new Stmt { From = From(project.Input.Expression, project.Input.VariableName) };
+                    var projected = Source(project.Input.Expression, project.Input.VariableName);
                     projected.Select = SelectList(project.Projection);
                     return projected;
 
@@ -174,8 +174,7 @@ namespace MySql.Data.Entity
 
                 case DbExpressionKind.GroupBy:
                     var group = (DbGroupByExpression)e;
-                    aliases[group.Input.GroupVariableName] = group.Input.VariableName;
-                    var grouped = Inline(group.Input.Expression, group.Input.VariableName, group.Input.GroupVariableName) ?? new Stmt { From = From(group.Input.Expression, group.Input.VariableName) };
+                    var grouped = Source(group.Input.Expression, group.Input.VariableName, group.Input.GroupVariableName);
                     var output = ((RowType)((CollectionType)e.ResultType.EdmType).TypeUsage.EdmType).Properties;
                     var items = group.Keys.Select(Expr).Concat(group.Aggregates.Select(Aggregate)).ToList();
                     grouped.Select = string.Join(", ", items.Select((item, i) => item + " AS " + Quote(output[i].Name)));
@@ -199,23 +198,20 @@ namespace MySql.Data.Entity
         }
 
         /// <summary>
-        /// A filter that reads a table directly, as one statement whose rows the given variables name by the table's alias.
-        /// A subquery in it then still sees the outer query's row, which MariaDB hides from a derived table.
+        /// The statement that a projection or grouping reads its input in, the input's rows named by the first variable.
+        /// A filter that reads a table directly stays one statement, its rows named by the table's alias: a subquery in it
+        /// then still sees the outer query's row, which MariaDB hides from a derived table. Any other input is a derived table.
         /// </summary>
-        private Stmt Inline(DbExpression input, params string[] variables)
+        private Stmt Source(DbExpression input, params string[] variables)
         {
             var filter = input as DbFilterExpression;
-            if (filter == null || filter.Input.Expression.ExpressionKind != DbExpressionKind.Scan)
-            {
-                return null;
-            }
-
+            var inline = filter != null && filter.Input.Expression.ExpressionKind == DbExpressionKind.Scan;
             foreach (var variable in variables)
             {
-                aliases[variable] = filter.Input.VariableName;
+                aliases[variable] = inline ? filter.Input.VariableName : variables[0];
             }
 
-            return Visit(filter);
+            return inline ? Visit(filter) : new Stmt { From = From(input, variables[0]) };
         }
 
         private static bool IsSorted(DbExpression e)
