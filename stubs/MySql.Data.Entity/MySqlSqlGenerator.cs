@@ -392,14 +392,14 @@ namespace MySql.Data.Entity
                     return "(" + Visit(((DbElementExpression)e).Argument) + ")";
 
                 case DbExpressionKind.Function:
-                    var function = ((DbFunctionExpression)e).Function;
+                    var call = (DbFunctionExpression)e;
                     string template;
-                    if (function.NamespaceName != "Edm" || !Functions.TryGetValue(function.Name, out template))
+                    if (call.Function.NamespaceName != "Edm" || !Functions.TryGetValue(call.Function.Name, out template))
                     {
                         goto default;
                     }
 
-                    var values = ((DbFunctionExpression)e).Arguments.Select(Expr).ToArray();
+                    var values = call.Arguments.Select(Expr).ToArray();
                     return template.Contains("(") ? string.Format(template, values) : template + "(" + string.Join(", ", values) + ")";
 
                 default:
