@@ -42,13 +42,14 @@ namespace TelleRo.Cms.EF.Entities.Tests
         [Fact]
         public void LikeMatchesPrefixesAndTextWithWildcardsLiterally()
         {
-            var bundleId = NewBundle("jingle_1%.mp3", "jingle_10.mp3", "news.mp3");
+            var bundleId = NewBundle("jingle_1%.mp3", "jingle_10.mp3", "news.mp3", @"ads\news.mp3");
             using (var context = Db.Open())
             {
                 var tracks = context.coredesigns.Where(d => d.BundleID == bundleId);
                 Assert.Equal(2, tracks.Count(d => d.URN.StartsWith("jingle")));
                 Assert.Equal("jingle_1%.mp3", tracks.Single(d => d.URN.Contains("1%")).URN);
                 Assert.False(tracks.Any(d => d.URN.EndsWith("_")));
+                Assert.Equal(1, tracks.Count(d => d.URN.StartsWith(@"ads\n")));
             }
         }
 

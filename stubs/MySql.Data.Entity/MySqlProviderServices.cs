@@ -87,7 +87,7 @@ namespace MySql.Data.Entity
 
         public override string EscapeLikeArgument(string argument)
         {
-            return argument.Replace("~", "~~").Replace("%", "~%").Replace("_", "~_");
+            return argument.Replace("~", "~~").Replace("%", "~%").Replace("_", "~_").Replace("\\", "~\\");
         }
 
         protected override XmlReader GetDbInformation(string informationType)
