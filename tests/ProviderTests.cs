@@ -108,7 +108,7 @@ namespace TelleRo.Cms.EF.Entities.Tests
         }
 
         [Fact]
-        public void StringDateAndCurrentTimeFunctionsBecomeMySqlFunctions()
+        public void FunctionsAndArithmeticBecomeMySqlThatGivesWhatDotNetGives()
         {
             using (var context = Db.Open())
             {
@@ -121,8 +121,10 @@ namespace TelleRo.Cms.EF.Entities.Tests
                     p.Registered.Year,
                     Days = DbFunctions.DiffDays(p.Registered, DbFunctions.AddDays(p.Registered, 3)),
                     Seen = p.LastSeen <= DateTime.Now && p.LastSeen > DbFunctions.AddMinutes(DateTime.Now, -5),
+                    Quotient = p.Name.Length / 4,
+                    Ratio = p.Name.Length / 7.0,
                 }).Single();
-                Assert.Equal(new { Name = "till 1/Till", At = 5, Year = 2026, Days = (int?)3, Seen = true }, row);
+                Assert.Equal(new { Name = "till 1/Till", At = 5, Year = 2026, Days = (int?)3, Seen = true, Quotient = 1, Ratio = 6 / 7.0 }, row);
             }
         }
 

@@ -343,7 +343,9 @@ namespace MySql.Data.Entity
                     return "NULL";
 
                 case DbExpressionKind.Cast:
-                    return Expr(((DbCastExpression)e).Argument);
+                    // A cast to a floating type keeps the fraction that MySQL's decimal arithmetic rounds to four places.
+                    var cast = (DbCastExpression)e;
+                    return Kind(cast) == PrimitiveTypeKind.Double || Kind(cast) == PrimitiveTypeKind.Single ? "CAST(" + Expr(cast.Argument) + " AS DOUBLE)" : Expr(cast.Argument);
 
                 case DbExpressionKind.Equals:
                 case DbExpressionKind.NotEquals:
@@ -360,7 +362,9 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Or:
                     var binary = e as DbBinaryExpression;
                     var arguments = binary != null ? new[] { binary.Left, binary.Right } : ((DbArithmeticExpression)e).Arguments.ToArray();
-                    return "(" + Expr(arguments[0]) + " " + Operators[e.ExpressionKind] + " " + Expr(arguments[1]) + ")";
+                    // MySQL's / gives a decimal; an integer quotient, as .NET's, is DIV.
+                    var integral = new[] { PrimitiveTypeKind.Byte, PrimitiveTypeKind.SByte, PrimitiveTypeKind.Int16, PrimitiveTypeKind.Int32, PrimitiveTypeKind.Int64 }.Contains(Kind(e));
+                    return "(" + Expr(arguments[0]) + " " + (e.ExpressionKind == DbExpressionKind.Divide && integral ? "DIV" : Operators[e.ExpressionKind]) + " " + Expr(arguments[1]) + ")";
 
                 case DbExpressionKind.UnaryMinus:
                     return "(-" + Expr(((DbArithmeticExpression)e).Arguments[0]) + ")";
@@ -462,6 +466,11 @@ namespace MySql.Data.Entity
             { "Floor", "FLOOR" },
             { "Ceiling", "CEILING" },
         };
+
+        private static PrimitiveTypeKind Kind(DbExpression e)
+        {
+            return ((PrimitiveType)e.ResultType.EdmType).PrimitiveTypeKind;
+        }
 
         private static string Quote(string name)
         {
