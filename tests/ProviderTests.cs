@@ -129,7 +129,7 @@ namespace TelleRo.Cms.EF.Entities.Tests
         }
 
         [Fact]
-        public void AnyAllAndCountOverANavigationReadTheOuterRow()
+        public void AnyAllCountAndFirstOverANavigationReadTheOuterRow()
         {
             using (var context = Db.Open())
             {
@@ -139,6 +139,7 @@ namespace TelleRo.Cms.EF.Entities.Tests
                 var client = context.Clients.Where(c => c.ClientId == clientId);
                 Assert.Equal((1, 0, 0), (client.Count(c => c.players.Any(p => p.Name.StartsWith("K"))), client.Count(c => c.players.All(p => p.Name.StartsWith("T"))), client.Count(c => c.players.Count() > 2)));
                 Assert.Equal(2, client.Select(c => new { c.DisplayName, N = c.players.Count() }).Single().N);
+                Assert.Equal("Kiosk", client.Select(c => c.players.OrderBy(p => p.Name).Select(p => p.Name).FirstOrDefault()).Single());
             }
         }
 

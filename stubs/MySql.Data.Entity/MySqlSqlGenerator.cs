@@ -19,6 +19,7 @@ namespace MySql.Data.Entity
     {
         private readonly MySqlCommand command;
         private readonly Dictionary<string, string> aliases = new Dictionary<string, string>();
+        private readonly Dictionary<string, Dictionary<string, string>> columns = new Dictionary<string, Dictionary<string, string>>();
         private int names;
 
         public MySqlSqlGenerator(MySqlCommand command)
@@ -136,11 +137,18 @@ namespace MySql.Data.Entity
 
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)e;
-                    return new Stmt { From = From(sort.Input.Expression, sort.Input.VariableName), Alias = sort.Input.VariableName, OrderBy = OrderBy(sort.SortOrder) };
+                    var ordered = Source(sort.Input.Expression, sort.Input.VariableName);
+                    ordered.Alias = aliases[sort.Input.VariableName];
+                    ordered.OrderBy = OrderBy(sort.SortOrder);
+                    return ordered;
 
                 case DbExpressionKind.Skip:
                     var skip = (DbSkipExpression)e;
-                    return new Stmt { From = From(skip.Input.Expression, skip.Input.VariableName), Alias = skip.Input.VariableName, OrderBy = OrderBy(skip.SortOrder), Offset = Expr(skip.Count) };
+                    var skipped = Source(skip.Input.Expression, skip.Input.VariableName);
+                    skipped.Alias = aliases[skip.Input.VariableName];
+                    skipped.OrderBy = OrderBy(skip.SortOrder);
+                    skipped.Offset = Expr(skip.Count);
+                    return skipped;
 
                 case DbExpressionKind.Limit:
                     var limit = (DbLimitExpression)e;
@@ -198,17 +206,26 @@ namespace MySql.Data.Entity
         }
 
         /// <summary>
-        /// The statement that a projection or grouping reads its input in, the input's rows named by the first variable.
+        /// The statement that a projection, grouping or sort reads its input in, the input's rows named by the first variable.
         /// A filter that reads a table directly stays one statement, its rows named by the table's alias: a subquery in it
-        /// then still sees the outer query's row, which MariaDB hides from a derived table. Any other input is a derived table.
+        /// then still sees the outer query's row, which MariaDB hides from a derived table. So does a projection of such a
+        /// filter, its columns read as the expressions they stand for. Any other input is a derived table.
         /// </summary>
         private Stmt Source(DbExpression input, params string[] variables)
         {
-            var filter = input as DbFilterExpression;
+            var project = input as DbProjectExpression;
+            var filter = (project != null ? project.Input.Expression : input) as DbFilterExpression;
             var inline = filter != null && filter.Input.Expression.ExpressionKind == DbExpressionKind.Scan;
             foreach (var variable in variables)
             {
-                aliases[variable] = inline ? filter.Input.VariableName : variables[0];
+                aliases[variable] = inline && project == null ? filter.Input.VariableName : variables[0];
+            }
+
+            if (inline && project != null)
+            {
+                var projected = Visit(project);
+                columns[Quote(variables[0])] = Columns(project.Projection, "").ToDictionary(c => c.Value, c => c.Key);
+                return projected;
             }
 
             return inline ? Visit(filter) : new Stmt { From = From(input, variables[0]) };
@@ -299,7 +316,14 @@ namespace MySql.Data.Entity
             }
 
             var path = Path(e);
-            return Flatten(e.ResultType).Select(c => new KeyValuePair<string, string>(path.Key + "." + Quote(path.Value + c), prefix + c));
+            return Flatten(e.ResultType).Select(c => new KeyValuePair<string, string>(Column(path.Key, path.Value + c), prefix + c));
+        }
+
+        /// <summary>A column of the rows under an alias, or the expression it stands for where those rows are an inlined projection.</summary>
+        private string Column(string alias, string name)
+        {
+            Dictionary<string, string> projected;
+            return columns.TryGetValue(alias, out projected) ? projected[name] : alias + "." + Quote(name);
         }
 
         /// <summary>A variable and the member path below it: (`alias`, "a.b.").</summary>
@@ -329,7 +353,7 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Property:
                 case DbExpressionKind.VariableReference:
                     var path = Path(e);
-                    return path.Key + "." + Quote(path.Value.Length == 0 ? "value" : path.Value.TrimEnd('.'));
+                    return Column(path.Key, path.Value.Length == 0 ? "value" : path.Value.TrimEnd('.'));
 
                 case DbExpressionKind.Constant:
                     var name = "p" + command.Parameters.Count;
