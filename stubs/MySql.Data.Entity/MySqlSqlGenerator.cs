@@ -137,16 +137,11 @@ namespace MySql.Data.Entity
 
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)e;
-                    var ordered = Source(sort.Input.Expression, sort.Input.VariableName);
-                    ordered.Alias = aliases[sort.Input.VariableName];
-                    ordered.OrderBy = OrderBy(sort.SortOrder);
-                    return ordered;
+                    return Sorted(sort.Input, sort.SortOrder);
 
                 case DbExpressionKind.Skip:
                     var skip = (DbSkipExpression)e;
-                    var skipped = Source(skip.Input.Expression, skip.Input.VariableName);
-                    skipped.Alias = aliases[skip.Input.VariableName];
-                    skipped.OrderBy = OrderBy(skip.SortOrder);
+                    var skipped = Sorted(skip.Input, skip.SortOrder);
                     skipped.Offset = Expr(skip.Count);
                     return skipped;
 
@@ -229,6 +224,15 @@ namespace MySql.Data.Entity
             }
 
             return inline ? Visit(filter) : new Stmt { From = From(input, variables[0]) };
+        }
+
+        /// <summary>The statement of a sort's input, ordered; it keeps the alias that the input's rows are named by.</summary>
+        private Stmt Sorted(DbExpressionBinding input, IEnumerable<DbSortClause> order)
+        {
+            var sorted = Source(input.Expression, input.VariableName);
+            sorted.Alias = aliases[input.VariableName];
+            sorted.OrderBy = OrderBy(order);
+            return sorted;
         }
 
         private static bool IsSorted(DbExpression e)
@@ -387,8 +391,8 @@ namespace MySql.Data.Entity
                     var binary = e as DbBinaryExpression;
                     var arguments = binary != null ? new[] { binary.Left, binary.Right } : ((DbArithmeticExpression)e).Arguments.ToArray();
                     // MySQL's / gives a decimal; an integer quotient, as .NET's, is DIV.
-                    var integral = new[] { PrimitiveTypeKind.Byte, PrimitiveTypeKind.SByte, PrimitiveTypeKind.Int16, PrimitiveTypeKind.Int32, PrimitiveTypeKind.Int64 }.Contains(Kind(e));
-                    return "(" + Expr(arguments[0]) + " " + (e.ExpressionKind == DbExpressionKind.Divide && integral ? "DIV" : Operators[e.ExpressionKind]) + " " + Expr(arguments[1]) + ")";
+                    var divide = e.ExpressionKind == DbExpressionKind.Divide && Integers.Contains(Kind(e));
+                    return "(" + Expr(arguments[0]) + " " + (divide ? "DIV" : Operators[e.ExpressionKind]) + " " + Expr(arguments[1]) + ")";
 
                 case DbExpressionKind.UnaryMinus:
                     return "(-" + Expr(((DbArithmeticExpression)e).Arguments[0]) + ")";
@@ -443,6 +447,11 @@ namespace MySql.Data.Entity
             { DbExpressionKind.Plus, "+" }, { DbExpressionKind.Minus, "-" }, { DbExpressionKind.Multiply, "*" },
             { DbExpressionKind.Divide, "/" }, { DbExpressionKind.Modulo, "%" },
             { DbExpressionKind.And, "AND" }, { DbExpressionKind.Or, "OR" },
+        };
+
+        private static readonly PrimitiveTypeKind[] Integers =
+        {
+            PrimitiveTypeKind.Byte, PrimitiveTypeKind.SByte, PrimitiveTypeKind.Int16, PrimitiveTypeKind.Int32, PrimitiveTypeKind.Int64,
         };
 
         /// <summary>
