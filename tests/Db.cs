@@ -3,7 +3,7 @@ using TelleRo.Cms.EF.Entities;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    /// <summary>The database that scripts/db.sh loads, and rows that several jobs need.</summary>
+    /// <summary>The database that scripts/db.sh loads, and rows that several tests need.</summary>
     internal static class Db
     {
         public static readonly string ConnectionString = Environment.GetEnvironmentVariable("CMS_CONNECTION")

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job9PcSurveysTests
+    public class PcSurveysTests
     {
         [Fact]
         public void SurveysTemplatesAndSettingsComeBack()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job7UsersSecurityTests
+    public class UsersSecurityTests
     {
         [Fact]
         public void UsersAndTheirRightsComeBack()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job8LongRunningTasksTests
+    public class LongRunningTasksTests
     {
         [Fact]
         public void TasksAreQueuedTrackedAndUpdated()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job10LogsStatisticsTests
+    public class LogsStatisticsTests
     {
         [Fact]
         public void LogsAndCountsComeBack()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job5SchedulesTests
+    public class SchedulesTests
     {
         [Fact]
         public void TemplatesAndAdvertSchedulesComeBack()

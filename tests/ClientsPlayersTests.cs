@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job3ClientsPlayersTests
+    public class ClientsPlayersTests
     {
         [Fact]
         public void PlayersAndWhatHangsOnThemComeBack()

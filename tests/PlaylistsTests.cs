@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job4PlaylistsTests
+    public class PlaylistsTests
     {
         [Fact]
         public void PlaylistsTracksAndCategoriesComeBack()

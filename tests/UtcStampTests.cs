@@ -10,7 +10,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job2UtcStampTests
+    public class UtcStampTests
     {
         private static readonly DateTime Stamp = new DateTime(2026, 3, 4, 5, 6, 7, 891);
 

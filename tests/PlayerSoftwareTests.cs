@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TelleRo.Cms.EF.Entities.Tests
 {
-    public class Job6PlayerSoftwareTests
+    public class PlayerSoftwareTests
     {
         private static PlayerUpdate NewUpdate()
         {
